@@ -180,6 +180,7 @@ namespace TurboProcessor
                                 if(delimitCheckBox.Checked)
                                 {
                                     SaveToFile(savePath, text.Trim(), ref index);
+                                    text = "";
                                 }
                                 else
                                 {
