@@ -33,16 +33,20 @@ namespace TurboProcessor
         public SpawnFilesForm()
         {
             InitializeComponent();
-            exampleLbl.Text = "Example of generated file name: " + DateTime.Now.ToString("MM-dd-yyyy-HHmm") + "-1001.txt";
+            exampleLbl.Text = "Example of generated file name: " + DateTime.Now.ToString("MM-dd-yyyy-HHmm") + "-101.txt";
         }
 
         private void openBtn_Click(object sender, System.EventArgs e)
         {
-            // All three fields must be filled. An empty input file gives a message and no output.
+            // All three fields must be filled. A missing or empty input file gives a message and no output.
             if (!string.IsNullOrEmpty(filePathTxt.Text) && !string.IsNullOrEmpty(savingPathTxt.Text) && !string.IsNullOrEmpty(separatorTxt.Text))
             {
                 FileInfo file = new System.IO.FileInfo(filePathTxt.Text);
-                if (file.Length > 0)
+                if (!file.Exists)
+                {
+                    MessageBox.Show("An error occurred while loading file. Please make sure the file path is correct.", "Error Loading file", MessageBoxButtons.OK);
+                }
+                else if (file.Length > 0)
                 {
                     ParseDataNew(savingPathTxt.Text, separatorTxt.Text);
                 }
@@ -120,9 +124,10 @@ namespace TurboProcessor
             string fileName = this.BuildFileName(index);
             
             // No name could be built (no radio checked, or a missing or invalid keyword): nothing
-            // is written and the index stays put.
+            // is written and the run ends with an error.
             if (fileName == "ERROR")
             {
+                throw new InvalidOperationException("No file name could be built.");
             }
             else
             {
@@ -227,9 +232,9 @@ namespace TurboProcessor
         private string ReadFile(string fileName)
         {
             string writeIn = "";
-            StreamReader filer = new System.IO.StreamReader(fileName);
             try
             {
+                StreamReader filer = new System.IO.StreamReader(fileName);
                 writeIn = filer.ReadToEnd();
             }
             catch (IOException)
@@ -288,12 +293,12 @@ namespace TurboProcessor
             if (keywordRadio.Checked)
             {
                 this.keywordTxt.Enabled = true;
-                this.exampleLbl.Text = "Example of generated file name: yourkeyword-1001.txt";
+                this.exampleLbl.Text = "Example of generated file name: yourkeyword-101.txt";
             }
             else
             {
                 this.keywordTxt.Enabled = false;
-                this.exampleLbl.Text = "Example of generated file name: " + DateTime.Now.ToString("MM-dd-yyyy-HHmm") + "-1001.txt";
+                this.exampleLbl.Text = "Example of generated file name: " + DateTime.Now.ToString("MM-dd-yyyy-HHmm") + "-101.txt";
             }
         }
 

@@ -97,12 +97,12 @@ public class SpawnFilesFormTests : IDisposable
         var keyword = Find<TextBox>("keywordTxt");
         Find<RadioButton>("keywordRadio").Checked = true;
         Assert.True(keyword.Enabled);
-        Assert.Contains("yourkeyword", Find<Label>("exampleLbl").Text);
+        Assert.Contains("yourkeyword-101.txt", Find<Label>("exampleLbl").Text);
 
         foreach (var bad in new[] { "", "a?b" })
         {
             keyword.Text = bad;
-            Assert.Equal(new[] { "File Save Options", "File Save Options", "Success" }, Generate("one\n*\ntwo\n"));
+            Assert.Equal(new[] { "File Save Options", "Error" }, Generate("one\n*\ntwo\n"));
             Assert.Empty(Output());
         }
 
@@ -115,7 +115,7 @@ public class SpawnFilesFormTests : IDisposable
     }
 
     [Fact]
-    public void MissingInputEmptyFileAndMissingFolderAreRefused()
+    public void MissingInputMissingOrEmptyFileAndMissingFolderAreRefused()
     {
         Find<TextBox>("separatorTxt").Text = "";
         Assert.Equal(new[] { "Missing Input" }, Generate("one\n*\ntwo\n"));
@@ -125,6 +125,9 @@ public class SpawnFilesFormTests : IDisposable
 
         Find<TextBox>("savingPathTxt").Text = Path.Combine(dir, "none");
         Assert.Equal(new[] { "Error" }, Generate("one\n*\ntwo\n"));
+
+        Find<TextBox>("filePathTxt").Text = Path.Combine(dir, "missing.txt");
+        Assert.Equal(new[] { "Error Loading file" }, Generate("one\n*\ntwo\n"));
 
         Assert.Equal(new[] { input }, Directory.GetFileSystemEntries(dir));
     }
