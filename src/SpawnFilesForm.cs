@@ -340,7 +340,6 @@ namespace TurboProcessor
         private bool CheckFileName(String fileName)
         {
             char[] val = { '/', '\\', ':', '*', '?', '\"', '<', '>', '|' };
-            char[] test = fileName.ToCharArray();
             if (fileName.IndexOfAny(val) == -1)
                 return true;
             else
