@@ -86,7 +86,7 @@ namespace TurboProcessor
                 foreach (var delimiter in seperators)
                 {
                     //Single char based line delimited
-                    if (tline.IndexOfAny((delimiter).ToCharArray()) >= 0)
+                    if (tline.IndexOfAny(delimiter.ToCharArray()) >= 0)
                     {
                         return true;
                     }
